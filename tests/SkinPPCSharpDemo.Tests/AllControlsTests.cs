@@ -1,12 +1,12 @@
-using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
-using Xunit;
-
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace SkinPPCSharpDemo.Tests
 {
+	using System;
+	using System.Collections.Generic;
+	using System.Windows.Forms;
+	using Xunit;
+
 	public class AllControlsTests
 	{
 		/// <summary>
