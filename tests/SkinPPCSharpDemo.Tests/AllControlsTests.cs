@@ -107,11 +107,9 @@ namespace SkinPPCSharpDemo.Tests
 		[Fact]
 		public void CommonDialogButtonsOpenTheirDialogs()
 		{
-			List<Form> opened = new List<Form>();
-			AllControls shown = null;
 			RunProgram(form =>
 			{
-				shown = form;
+				List<Form> opened = new List<Form>();
 				form.tabControl1.SelectedTab = form.CommonDialogs;
 				foreach (Button button in new[] { form.OpenFileDialog, form.SaveFileDialog, form.FolderBrowserDialog, form.FontDialog, form.ColorDialog, form.PrintPreviewDialog })
 				{
@@ -128,10 +126,10 @@ namespace SkinPPCSharpDemo.Tests
 					button.PerformClick();
 					closer.Dispose();
 				}
+				Assert.Equal(6, opened.Count);
+				Assert.Equal(new[] { "Open", "Save As", "Browse For Folder", "Font", "Color" }, opened.GetRange(0, 5).ConvertAll(dialog => dialog.Text));
+				Assert.Same(form.printPreviewDialog1, opened[5]);
 			});
-			Assert.Equal(6, opened.Count);
-			Assert.Equal(new[] { "Open", "Save As", "Browse For Folder", "Font", "Color" }, opened.GetRange(0, 5).ConvertAll(dialog => dialog.Text));
-			Assert.Same(shown.printPreviewDialog1, opened[5]);
 		}
 
 		[Fact]
