@@ -185,7 +185,7 @@ namespace SkinPPCSharpDemo
 		/// <param name="progress">The progress bar to advance.</param>
 		private void ProgressStep(ProgressBar progress)
 		{  
-			// The bar is assumed to start at 0; with the designer's Maximum of 100 and starting
+			// The bar's Minimum is assumed to be 0; with the designer's Maximum of 100 and starting
 			// Value of 50, clicks give 60, 70, 80, 90, 100, then 10.
 			int i = progress.Value;
 			// A full bar wraps to 0 before stepping, so 0 itself is never shown again after the
